@@ -1,0 +1,191 @@
+using System;
+using System.Text;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+internal class Module1 {
+
+    internal static unsafe int MessageBox(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType) {
+        return MessageBoxA(hWnd, lpText, lpCaption, uType);
+    }
+    /// <summary>
+    /// Returns a malloc'd, null-terminated buffer that the caller owns and must release with free,
+    /// not delete or Marshal.FreeHGlobal. The size is the Shift-JIS byte count plus one for the
+    /// terminator, so "abc" gets 3 + 1 = 4 bytes.
+    /// </summary>
+    internal static unsafe sbyte* StringToSJIS(string @string) {
+        sbyte* t;
+        int r = Encoding.GetEncoding("Shift-JIS").GetByteCount(@string) + 1;
+        t = (sbyte*)malloc((uint)r);
+        IntPtr q = Marshal.StringToHGlobalAnsi(@string);
+        strcpy_s(t, (uint)r, (sbyte*)q.ToPointer());
+        // The HGlobal copy is only needed for the strcpy_s call, so it is released here; only the
+        // malloc'd buffer leaves the method.
+        Marshal.FreeHGlobal(q);
+        return t;
+    }
+    [STAThread]
+    internal static unsafe void dspCnfigWindow(CFGDLG_DATA* param) {
+        x264guimod.MainForm t = new x264guimod.MainForm();
+        t.initParam(param);
+        t.ShowDialog();
+        if (t != null) {
+            t.Dispose();
+        }
+    }
+    [STAThread]
+    internal static unsafe void dspDlgWindow(sbyte* title) {
+        ClsGlobal.Ptr().dlgForm = new x264guimod.DlgForm();
+        string t = new string(title);
+        ClsGlobal.Ptr().dlgForm.setTitle(t.ToString());
+        ClsGlobal.Ptr().dlgForm.updateProgressBar(0);
+        ClsGlobal.Ptr().dlgForm.Show();
+    }
+    [STAThread]
+    internal static void UpdateDlgWindow(int value) {
+        ClsGlobal.Ptr().dlgForm.updateProgressBar(value);
+    }
+    [STAThread]
+    internal static void CloseDlgWindow() {
+        ClsGlobal.Ptr().dlgForm.Close();
+        System.IDisposable t = ClsGlobal.Ptr().dlgForm;
+        if (t != null) {
+            t.Dispose();
+        }
+    }
+    /// <summary>
+    /// Assumes dest holds at least 1024 bytes, because strcpy_s is told that size and trusts it.
+    /// </summary>
+    internal static unsafe int strcpy_s(sbyte* dest, sbyte* source) {
+        return strcpy_s(dest, 1024u, source);
+    }
+    //-------------------- <implementation> --------------------
+    [DllImport("kernel32", EntryPoint = "Sleep", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern void Sleep(uint dwMilliseconds);
+
+    /// <summary>
+    /// This mangled name is the C++ runtime's operator new(unsigned int). Memory from it goes back
+    /// through delete, never free.
+    /// </summary>
+    [DllImport("msvcr110", EntryPoint = "??2@YAPAXI@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe void* @new(uint p0);
+
+    [DllImport("msvcr110", EntryPoint = "??3@YAXPAX@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe void delete(void* p0);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe void x264_param_default(x264_param_t* p0);
+
+    [DllImport("kernel32", EntryPoint = "GetModuleHandleA", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe HINSTANCE__* GetModuleHandleA(sbyte* lpModuleName);
+
+    [DllImport("kernel32", EntryPoint = "GetModuleFileNameA", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe uint GetModuleFileNameA(HINSTANCE__* hModule, sbyte* lpFilename, uint nSize);
+
+    [DllImport("msvcr110", EntryPoint = "fwrite", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe uint fwrite(void* ptr, uint size, uint count, _iobuf* stream);
+
+    [DllImport("kernel32", EntryPoint = "WritePrivateProfileStringA", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe int WritePrivateProfileStringA(sbyte* lpApplicationName, sbyte* lpKeyName, sbyte* lpString, sbyte* lpFileName);
+
+    /// <summary>
+    /// Returns the count of characters copied, not counting the terminator. nSize must not be
+    /// larger than the lpReturnedString buffer.
+    /// </summary>
+    [DllImport("kernel32", EntryPoint = "GetPrivateProfileStringA", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe uint GetPrivateProfileStringA(sbyte* lpApplicationName, sbyte* lpKeyName, sbyte* lpDefault, sbyte* lpReturnedString, uint nSize, sbyte* lpFileName);
+
+    /// <summary>
+    /// Parses argc_ and _argv as encoder command-line arguments into param and opt.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int Parse(
+        int argc_,
+        sbyte** _argv,
+        x264_param_t* param,
+        cli_opt_t* opt);
+
+    [DllImport("msvcr110", EntryPoint = "fclose", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe int fclose(_iobuf* p0);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe int ParseCommand(sbyte* p0, sbyte** p1);
+
+    /// <summary>
+    /// p1 is the size of the destination buffer, including room for the terminator.
+    /// </summary>
+    [DllImport("msvcr110", EntryPoint = "strcpy_s", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe int strcpy_s(sbyte* p0, uint p1, sbyte* p2);
+
+    [DllImport("msvcr110", EntryPoint = "fread", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe uint fread(void* p0, uint p1, uint p2, _iobuf* p3);
+
+    [DllImport("msvcr110", EntryPoint = "fopen", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe _iobuf* fopen(sbyte* p0, sbyte* p1);
+
+    [DllImport("user32", EntryPoint = "MessageBoxA", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe int MessageBoxA(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType);
+
+    /// <summary>
+    /// p1 is the size of the p0 buffer. p3 is a va_list of the arguments for format p2.
+    /// </summary>
+    [DllImport("msvcr110", EntryPoint = "vsprintf_s", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe int vsprintf_s(sbyte* p0, uint p1, sbyte* p2, sbyte* p3);
+
+    [DllImport("msvcr110", EntryPoint = "atoi", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe int atoi(sbyte* p0);
+
+    /// <summary>
+    /// p2 is the radix, for example 10 for decimal. p1 must have room for the digits, the sign and
+    /// the terminator.
+    /// </summary>
+    [DllImport("msvcr110", EntryPoint = "itoa", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe sbyte* itoa(int p0, sbyte* p1, int p2);
+
+    [DllImport("msvcr110", EntryPoint = "malloc", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe void* malloc(uint p0);
+
+    [DllImport("msvcr110", EntryPoint = "free", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurity]
+    public static extern unsafe void free(void* p0);
+    //-------------------- </implementation> -------------------- 
+}
