@@ -4,7 +4,14 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
+namespace x264guimod;
+
 internal class Module1 {
+    /// <summary>
+    /// The host's settings block that the open settings window reads and writes.
+    /// </summary>
+    internal static unsafe CFGDLG_DATA* eq;
+    static unsafe readonly sbyte* programName = StringToSJIS("x264");
 
     internal static unsafe int MessageBox(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType) {
         return MessageBoxA(hWnd, lpText, lpCaption, uType);
@@ -60,6 +67,49 @@ internal class Module1 {
     internal static unsafe int strcpy_s(sbyte* dest, sbyte* source) {
         return strcpy_s(dest, 1024u, source);
     }
+    /// <summary>
+    /// Copies the stats file name into the 1024-byte buffer.
+    /// </summary>
+    internal static unsafe void gl(a.ag* dst, sbyte* src) {
+        strcpy_s((sbyte*)dst, src);
+    }
+    /// <summary>
+    /// Parses cmd, an option string, into prm's x264 parameters; reset != 0 starts from x264's
+    /// defaults, else from the values prm already holds. Returns Parse's result, nonzero when an
+    /// option was skipped.
+    /// </summary>
+    internal static unsafe int getParsedParam(sbyte* cmd, CFGDLG_DATA* prm, int reset) {
+        if (reset != 0) {
+            x264_param_default(&prm->param);
+        }
+        sbyte** argv = stackalloc sbyte*[new string(cmd).Length / 2 + 2];
+        int argc = ParseCommand(cmd, argv);
+        cli_opt_t opt;
+        int r = Parse(argc, argv, &prm->param, &opt);
+        *(((int*) prm) + 951) = opt.b_progress;
+        return r;
+    }
+    /// <summary>
+    /// Splits p0 in place at spaces into p1, a "quoted part" staying one argument, after a
+    /// program name in p1[0]. Returns the argument count.
+    /// </summary>
+    internal static unsafe int ParseCommand(sbyte* p0, sbyte** p1) {
+        int argc = 0;
+        p1[argc++] = programName;
+        while (true) {
+            while (*p0 == ' ') p0++;
+            if (*p0 == 0) return argc;
+            sbyte* w = p0;
+            p1[argc++] = w;
+            bool quoted = false;
+            for (; *p0 != 0 && (quoted || *p0 != ' '); p0++) {
+                if (*p0 == '"') quoted = !quoted;
+                else *w++ = *p0;
+            }
+            if (*p0 != 0) p0++;
+            *w = 0;
+        }
+    }
     //-------------------- <implementation> --------------------
     [DllImport("kernel32", EntryPoint = "Sleep", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -80,6 +130,7 @@ internal class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern unsafe void delete(void* p0);
 
+    [DllImport("x264", EntryPoint = "x264_param_default", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern unsafe void x264_param_default(x264_param_t* p0);
@@ -116,6 +167,7 @@ internal class Module1 {
     /// <summary>
     /// Parses argc_ and _argv as encoder command-line arguments into param and opt.
     /// </summary>
+    [DllImport("x264", EntryPoint = "Parse", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int Parse(
@@ -128,10 +180,6 @@ internal class Module1 {
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern unsafe int fclose(_iobuf* p0);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe int ParseCommand(sbyte* p0, sbyte** p1);
 
     /// <summary>
     /// p1 is the size of the destination buffer, including room for the terminator.

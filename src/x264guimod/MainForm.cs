@@ -269,6 +269,7 @@ namespace x264guimod
         private TextBox IDC_TX_CHAR_PSZ_DUMP_YUV;
         private Button IDC_BT_CHAR_PSZ_DUMP_YUV;
         private CheckBox IDC_CK_LOCAL_PSZ_DUMP_YUV;
+        private CheckBox IDC_CK_CLIMODE_REWRITE_X264_AUTO;
         /// <summary>
         /// This is the container the designer uses for components that are not controls, such as
         /// the tooltip. It is released by the method below, which disposes it only when it is

@@ -114,6 +114,9 @@ namespace x264guimod {
     		IDC_CK_ETC2CliOptT_B_PROGRESS.CheckedChanged    += new EventHandler(ChangeArgs);
     		IDC_CK_B_PSNR.CheckedChanged                    += new EventHandler(ChangeArgs);
     		IDC_CK_B_SSIM.CheckedChanged                    += new EventHandler(ChangeArgs);
+    		IDC_TX_ETC_CHAR_CMD.TextChanged                 += new EventHandler(ChangeArgs);
+    		IDC_CK_ETC2CliOptT_B_PROGRESS4CLIMODE.CheckedChanged += new EventHandler(ChangeArgs);
+    		IDC_CK_ETC_B_NUL4CLIMODE.CheckedChanged         += new EventHandler(ChangeArgs);
 
     	}
     	/// <summary>
@@ -166,6 +169,137 @@ namespace x264guimod {
     					}
     		}
     		return args;
+    	}
+    	/// <summary>
+    	/// Shows the x264 options that the form gives: getInternalPresetOption(), then each
+    	/// option whose value differs from what that string alone gives, then the pass, stats and
+    	/// output options of the encode mode. Command-line-only mode shows the command text.
+    	/// </summary>
+    	private unsafe void ChangeArgs(object sender, EventArgs e) {
+    		if(_updating) return;
+    		string args;
+    		if(IDC_CK_ETC_B_CMD_ONLY4CLIMODE.Checked){
+    			args = IDC_TX_ETC_CHAR_CMD.Text;
+    			if(!IDC_CK_ETC2CliOptT_B_PROGRESS4CLIMODE.Checked) args += " --no-progress";
+    			if(IDC_CK_ETC_B_NUL4CLIMODE.Checked) args += " --output nul";
+    			IDC_TX_WINDOW_DISPLAY_PARAM_STRINGS.Text = args.Trim();
+    			return;
+    		}
+    		CFGDLG_DATA form = new CFGDLG_DATA(), def = new CFGDLG_DATA();
+    		setFormToParam(&form);
+    		Module1.getParsedParam(Module1.StringToSJIS(getInternalPresetOption()), &def, 1);
+    		int* f = (int*)&form;
+    		int* d = (int*)&def;
+    		float* ff = (float*)f;
+    		float* fd = (float*)d;
+    		args = getInternalPresetOption();
+    		void number(string name, int slot) { if(f[slot] != d[slot]) args += " --" + name + " " + f[slot]; }
+    		void real(string name, int slot) { if(ff[slot] != fd[slot]) args += " --" + name + " " + ff[slot]; }
+    		void flag(string name, int slot) { if(f[slot] != d[slot]) args += ((f[slot] != 0) ? " --" : " --no-") + name; }
+    		void text(string name, int slot, ComboBox combo) { if(f[slot] != d[slot]) args += " --" + name + " " + combo.Text; }
+    		number("keyint", 23);
+    		number("min-keyint", 24);
+    		number("scenecut", 25);
+    		number("bframes", 26);
+    		number("b-adapt", 27);
+    		number("b-bias", 28);
+    		text("b-pyramid", 29, IDC_CM_I_BFRAME_PYRAMID);
+    		flag("cabac", 33);
+    		number("ref", 22);
+    		if(f[30] == 0 && d[30] != 0) args += " --no-deblock";
+    		if(f[30] != 0 && (d[30] == 0 || f[31] != d[31] || f[32] != d[32])) args += " --deblock " + f[31] + ":" + f[32];
+    		number("slices", 150);
+    		number("slice-max-size", 148);
+    		number("slice-max-mbs", 149);
+    		flag("interlaced", 35);
+    		flag("constrained-intra", 36);
+    		number("rc-lookahead", 133);
+    		number("vbv-maxrate", 125);
+    		number("vbv-bufsize", 126);
+    		real("vbv-init", 127);
+    		number("qpmin", 119);
+    		number("qpmax", 120);
+    		number("qpstep", 121);
+    		real("ratetol", 124);
+    		real("ipratio", 128);
+    		real("pbratio", 129);
+    		number("chroma-qp-offset", 98);
+    		number("aq-mode", 130);
+    		real("aq-strength", 131);
+    		flag("mbtree", 132);
+    		real("qcomp", 138);
+    		real("cplxblur", 140);
+    		real("qblur", 139);
+    		if(f[93] != d[93]){
+    			string partitions = (((f[93] & 1) != 0) ? ",i4x4" : "") + (((f[93] & 2) != 0) ? ",i8x8" : "")
+    				+ (((f[93] & 0x10) != 0) ? ",p8x8" : "") + (((f[93] & 0x20) != 0) ? ",p4x4" : "") + (((f[93] & 0x100) != 0) ? ",b8x8" : "");
+    			args += " --partitions " + ((partitions.Length > 0) ? partitions.Substring(1) : "none");
+    		}
+    		flag("8x8dct", 94);
+    		text("direct", 97, IDC_CM_I_DIRECT_MV_PRED);
+    		flag("weightb", 96);
+    		number("weightp", 95);
+    		text("me", 99, IDC_CM_I_ME_METHOD);
+    		number("merange", 100);
+    		number("mvrange", 101);
+    		number("mvrange-thread", 102);
+    		number("subme", 103);
+    		flag("psy", 112);
+    		if(f[112] != 0 && (ff[110] != fd[110] || ff[111] != fd[111])) args += " --psy-rd " + ff[110] + ":" + ff[111];
+    		flag("mixed-refs", 105);
+    		flag("chroma-me", 104);
+    		number("trellis", 106);
+    		flag("fast-pskip", 107);
+    		flag("dct-decimate", 108);
+    		number("nr", 109);
+    		number("deadzone-inter", 113);
+    		number("deadzone-intra", 114);
+    		if(f[37] == 2) args += " --cqmfile \"" + IDC_TX_CHAR_PSZ_CQM_FILE.Text + "\"";
+    		else text("cqm", 37, IDC_CM_I_CQM_PRESET);
+    		text("overscan", 13, IDC_CM_I_OVERSCAN);
+    		text("videoformat", 14, IDC_CM_I_VIDFORMAT);
+    		if(f[15] != d[15]) args += " --fullrange " + ((f[15] != 0) ? "on" : "off");
+    		text("colorprim", 16, IDC_CM_I_COLORPRIM);
+    		text("transfer", 17, IDC_CM_I_TRANSFER);
+    		text("colormatrix", 18, IDC_CM_I_COLMATRIX);
+    		number("chromaloc", 19);
+    		if(f[12] != d[12] || f[11] != d[11]) args += " --sar " + f[12] + ":" + f[11];
+    		number("threads", 2);
+    		flag("sliced-threads", 3);
+    		number("sync-lookahead", 5);
+    		if(f[4] != d[4]) args += (f[4] != 0) ? " --deterministic" : " --non-deterministic";
+    		if(f[91] != 0) args += " --dump-yuv \"" + IDC_TX_CHAR_PSZ_DUMP_YUV.Text + "\"";
+    		number("sps-id", 147);
+    		flag("aud", 144);
+    		if(f[89] != d[89]) args += (f[89] == -1) ? " --quiet" : ((f[89] == 3) ? " --verbose" : " --log " + f[89]);
+    		if(f[951] == 0) args += " --no-progress";
+    		flag("psnr", 115);
+    		flag("ssim", 116);
+
+    		// The pass, stats and output options of the encode mode. Auto-MultiPass shows
+    		// --output nul only for the last pass, as the 1st/Nth pass tool tips say.
+    		string stats = (IDC_TX_ETC_CHAR_STATS.Text.Length > 0) ? " --stats \"" + IDC_TX_ETC_CHAR_STATS.Text + "\"" : "";
+    		string slow = IDC_CK_ETC_B_TURBO.Checked ? "" : " --slow-firstpass";
+    		bool nul;
+    		if(IDC_CM_ETC_I_ENC_MODE.SelectedIndex == 4){
+    			if(IDC_RD_ETC_I_ENC_MODE_1STPASS.Checked){
+    				args += " --pass 1" + stats + slow;
+    				nul = IDC_CK_ETC_B_NUL_1STPASS.Checked;
+    			}else if(IDC_RD_ETC_I_ENC_MODE_NTHPASS.Checked){
+    				args += " --pass 3" + stats;
+    				nul = IDC_CK_ETC_B_NUL_NTHPASS.Checked;
+    			}else{
+    				args += " --pass " + IDC_CM_ETC_I_ENC_MODE_B_STAT_WRITE_LASTPASS.Text + stats;
+    				nul = IDC_CK_ETC_B_NUL_LASTPASS.Checked;
+    			}
+    		}else if(IDC_CM_ETC_I_ENC_MODE.SelectedIndex == 5){
+    			args += stats + slow;
+    			nul = IDC_CK_ETC_B_NUL_LASTPASS.Checked;
+    		}else{
+    			nul = IDC_CK_ETC_B_NUL.Checked;
+    		}
+    		if(nul) args += " --output nul";
+    		IDC_TX_WINDOW_DISPLAY_PARAM_STRINGS.Text = args.Trim();
     	}
     	private void IDC_TX_AUDIO_ENCODER_DIR_TextChanged(object sender, EventArgs e) {
     		int idx = IDC_CM_AUDIO_ENCODER_CHANGE.SelectedIndex;
@@ -523,11 +657,21 @@ namespace x264guimod {
     		this.Name = "DlgForm";
     		this.ShowIcon = false;
     		this.Text = " ";
+    		// The title brings a caption. Mono keeps the outer size then, so the client size is
+    		// set again for the bar to show.
+    		this.ClientSize = new System.Drawing.Size(446, 20);
     		this.ResumeLayout(false);
     	}
     	public void setTitle(string title) {
     		_title = title;
     		Text = _title;
+    	}
+    	/// <summary>
+    	/// Sets the bar, 0 to 1000, and repaints it at once.
+    	/// </summary>
+    	public void updateProgressBar(int value) {
+    		IDC_PB_CNT.Value = value;
+    		IDC_PB_CNT.Refresh();
     	}
     	protected override void Dispose( bool bDisposing )
     	{
