@@ -187,12 +187,12 @@ namespace x264guimod {
     		}
     		CFGDLG_DATA form = new CFGDLG_DATA(), def = new CFGDLG_DATA();
     		setFormToParam(&form);
-    		Module1.getParsedParam(Module1.StringToSJIS(getInternalPresetOption()), &def, 1);
+    		args = getInternalPresetOption();
+    		Module1.getParsedParam(Module1.StringToSJIS(args), &def, 1);
     		int* f = (int*)&form;
     		int* d = (int*)&def;
     		float* ff = (float*)f;
     		float* fd = (float*)d;
-    		args = getInternalPresetOption();
     		void number(string name, int slot) { if(f[slot] != d[slot]) args += " --" + name + " " + f[slot]; }
     		void real(string name, int slot) { if(ff[slot] != fd[slot]) args += " --" + name + " " + ff[slot]; }
     		void flag(string name, int slot) { if(f[slot] != d[slot]) args += ((f[slot] != 0) ? " --" : " --no-") + name; }
