@@ -31,22 +31,11 @@ static unsafe class Program {
     static void config(CFGDLG_DATA* block) {
         Module1.dspCnfigWindow(block);
         int* slot = (int*)block;
-        Console.WriteLine("encode mode: " + slot[948]);
-        Console.WriteLine("qp: " + slot[118]);
-        Console.WriteLine("crf: " + ((float*)block)[123]);
-        Console.WriteLine("bitrate: " + slot[122]);
-        Console.WriteLine("preset: " + block->ci_x264cable4preset);
-        Console.WriteLine("tune: " + block->ci_x264cable4tune);
-        Console.WriteLine("profile: " + block->ci_x264cable4profile);
-        Console.WriteLine("bframes: " + slot[26]);
-        Console.WriteLine("ref: " + slot[22]);
-        Console.WriteLine("command: " + new string(block->char_cmd));
+        Console.WriteLine("encode mode " + slot[948] + ", qp " + slot[118] + ", crf " + ((float*)block)[123] + ", bitrate " + slot[122]
+            + ", preset " + block->ci_x264cable4preset + ", tune " + block->ci_x264cable4tune + ", profile " + block->ci_x264cable4profile
+            + ", bframes " + slot[26] + ", ref " + slot[22] + ", command: " + new string(block->char_cmd));
     }
 
-    /// <summary>
-    /// Shows the log window with committed lines and a provisional progress line, the progress
-    /// window from 0 to 1000, and the error log window; ends when the log window is closed.
-    /// </summary>
     static void encode() {
         MsgForm log = ClsGlobal.Ptr().msgForm = new MsgForm();
         log.Show();

@@ -36,9 +36,6 @@ namespace x264guimod {
         public fixed int slot[151];
     }
 
-    /// <summary>
-    /// What Parse gives back to its caller besides the parameters.
-    /// </summary>
     public struct cli_opt_t {
         public int b_progress;
     }

@@ -1,7 +1,6 @@
 /* Stand-in for msvcr110's malloc and strcpy_s: the 32-bit C runtime only hands out addresses
    below 4 GiB, and the C# code keeps pointers in 32-bit slots, so this malloc does the same.
    A bump allocator over mmap blocks; nothing is ever freed. */
-#define _GNU_SOURCE
 #include <stdint.h>
 #include <string.h>
 #include <sys/mman.h>
@@ -11,10 +10,6 @@
 
 static char *map(size_t len)
 {
-#if defined(__x86_64__)
-    char *p = mmap(NULL, len, PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS | MAP_32BIT, -1, 0);
-    return p == MAP_FAILED ? NULL : p;
-#else
     static uint64_t hint = 0x10000000;
     char *p;
     for (; hint + len <= LOW; hint += 0x10000000) {
@@ -28,7 +23,6 @@ static char *map(size_t len)
         munmap(p, len);
     }
     return NULL;
-#endif
 }
 
 void *stub_malloc(unsigned int size)

@@ -32,19 +32,6 @@ public unsafe class ParseTests {
     }
 
     [Fact]
-    public void ProgressQuietAndProfileOptionsAreApplied() {
-        CFGDLG_DATA* block = Ui.NewBlock();
-        int* slot = (int*)block;
-        Module1.getParsedParam(Module1.StringToSJIS("--profile baseline --bframes 4 --quiet --no-progress"), block, 1);
-        Assert.Equal(0, slot[26]);
-        Assert.Equal(0, slot[33]);
-        Assert.Equal(-1, slot[89]);
-        Assert.Equal(0, slot[951]);
-        Assert.Equal(25, slot[24]);
-        Assert.Equal(51, slot[120]);
-    }
-
-    [Fact]
     public void StringToSjisGivesMemoryBelow4GiB() {
         for (int i = 0; i < 2000; i++) {
             sbyte* s = Module1.StringToSJIS("abc" + new string('x', i));

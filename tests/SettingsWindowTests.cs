@@ -74,7 +74,7 @@ public unsafe class SettingsWindowTests {
     }
 
     [Fact]
-    public void BframeInterlacedAndKeyintChainsFollowTheirRules() {
+    public void BframeInterlacedKeyintAndThreadsChainsFollowTheirRules() {
         Ui.Open(Ui.NewBlock(), form => {
             Ui.Set(form, "IDC_NM_I_BFRAME", 1);
             Assert.Equal(0, Ui.Index(form, "IDC_CM_I_BFRAME_PYRAMID"));
@@ -100,12 +100,7 @@ public unsafe class SettingsWindowTests {
             Ui.Set(form, "IDC_NM_I_KEYINT_MIN", 50);
             Assert.Equal(50, Ui.Value(form, "IDC_NM_I_KEYINT_MAX"));
             Assert.Equal(28, Ui.Value(form, "IDC_NM_I_KEYINT_MIN"));
-        });
-    }
 
-    [Fact]
-    public void ChangingThreadsClearsTheThreadRewriteBox() {
-        Ui.Open(Ui.NewBlock(), form => {
             Assert.True(Ui.Checked(form, "IDC_CK_CLIMODE_REWRITE_X264_AUTO"));
             Ui.Set(form, "IDC_NM_I_THREADS", 4);
             Assert.False(Ui.Checked(form, "IDC_CK_CLIMODE_REWRITE_X264_AUTO"));

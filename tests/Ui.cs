@@ -10,13 +10,9 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>
-/// Opens the settings window as the host does and acts on it the way a user would.
-/// </summary>
+// Opens the settings window as the host does and acts on it the way a user would.
 static unsafe class Ui {
-    /// <summary>
-    /// A zeroed block with x264's defaults and the example host's own starting values.
-    /// </summary>
+    // x264's defaults and the example host's own starting values.
     public static CFGDLG_DATA* NewBlock() {
         CFGDLG_DATA* block = (CFGDLG_DATA*)Marshal.AllocHGlobal(sizeof(CFGDLG_DATA));
         *block = new CFGDLG_DATA();
@@ -33,10 +29,7 @@ static unsafe class Ui {
         return copy;
     }
 
-    /// <summary>
-    /// Shows the window on block through Module1.dspCnfigWindow and runs act once it is open.
-    /// A window that act leaves open is cancelled.
-    /// </summary>
+    // Runs act on the window that Module1.dspCnfigWindow opens on block, then cancels it if open.
     public static void Open(CFGDLG_DATA* block, Action<MainForm> act) {
         Exception error = null;
         OnIdle(() => Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible), form => {
@@ -47,11 +40,8 @@ static unsafe class Ui {
         if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
     }
 
-    /// <summary>
-    /// Answers the next file dialog of form with file, as a user who types it and accepts. The
-    /// dialogs start in file's folder: Mono's file view can hang on closing while it still makes
-    /// thumbnails of images in a folder.
-    /// </summary>
+    // Types file into the next file dialog and accepts. The dialogs start in file's folder, as
+    // Mono's file view can hang on closing while it makes thumbnails of images.
     public static void AnswerFileDialog(MainForm form, string file) {
         Get<FileDialog>(form, "IDC_DG_OPEN").InitialDirectory = Get<FileDialog>(form, "IDC_DG_SAVE").InitialDirectory = Path.GetDirectoryName(file);
         OnIdle(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.AcceptButton != null && !(f is MainForm)), dialog => {

@@ -33,9 +33,6 @@ namespace x264guimod
             this.Close();
         }
 
-        /// <summary>
-        /// Shows the block, then applies the dependency rules once and refreshes the preview.
-        /// </summary>
         private unsafe void showParam(x264guimod.CFGDLG_DATA* prm)
         {
             this._updating = true;
@@ -103,7 +100,6 @@ namespace x264guimod
         private unsafe void IDC_TL_SAVE_Click(object sender, EventArgs e)
         {
             SaveFileDialog dialog = this.IDC_DG_SAVE;
-            dialog.OverwritePrompt = true;
             dialog.Filter = "すべてのファイル(*.*)|*.*";
             if (dialog.ShowDialog(this) == DialogResult.OK)
             {
@@ -194,9 +190,6 @@ namespace x264guimod
             Module1.WritePrivateProfileStringA(Module1.StringToSJIS(section), Module1.StringToSJIS(key), Module1.StringToSJIS(value), Module1.StringToSJIS(this._iniPath));
         }
 
-        /// <summary>
-        /// Reads the audio encoders, the muxers and the presets of x264guimod.ini.
-        /// </summary>
         private void loadIni()
         {
             int count = this.readIniInt("AUDIO", "count");
@@ -220,10 +213,6 @@ namespace x264guimod
             }
         }
 
-        /// <summary>
-        /// Fills the settings of the chosen audio encoder and its path, and whether it can read
-        /// from a pipe.
-        /// </summary>
         private void IDC_CM_AUDIO_ENCODER_CHANGE_SelectedIndexChanged(object sender, EventArgs e)
         {
             int idx = this.IDC_CM_AUDIO_ENCODER_CHANGE.SelectedIndex;

@@ -197,84 +197,44 @@ namespace x264guimod {
     		void real(string name, int slot) { if(ff[slot] != fd[slot]) args += " --" + name + " " + ff[slot]; }
     		void flag(string name, int slot) { if(f[slot] != d[slot]) args += ((f[slot] != 0) ? " --" : " --no-") + name; }
     		void text(string name, int slot, ComboBox combo) { if(f[slot] != d[slot]) args += " --" + name + " " + combo.Text; }
-    		number("keyint", 23);
-    		number("min-keyint", 24);
-    		number("scenecut", 25);
-    		number("bframes", 26);
-    		number("b-adapt", 27);
-    		number("b-bias", 28);
-    		text("b-pyramid", 29, IDC_CM_I_BFRAME_PYRAMID);
-    		flag("cabac", 33);
-    		number("ref", 22);
+    		number("keyint", 23); number("min-keyint", 24); number("scenecut", 25); number("bframes", 26);
+    		number("b-adapt", 27); number("b-bias", 28); text("b-pyramid", 29, IDC_CM_I_BFRAME_PYRAMID);
+    		flag("cabac", 33); number("ref", 22);
     		if(f[30] == 0 && d[30] != 0) args += " --no-deblock";
     		if(f[30] != 0 && (d[30] == 0 || f[31] != d[31] || f[32] != d[32])) args += " --deblock " + f[31] + ":" + f[32];
-    		number("slices", 150);
-    		number("slice-max-size", 148);
-    		number("slice-max-mbs", 149);
-    		flag("interlaced", 35);
-    		flag("constrained-intra", 36);
-    		number("rc-lookahead", 133);
-    		number("vbv-maxrate", 125);
-    		number("vbv-bufsize", 126);
-    		real("vbv-init", 127);
-    		number("qpmin", 119);
-    		number("qpmax", 120);
-    		number("qpstep", 121);
-    		real("ratetol", 124);
-    		real("ipratio", 128);
-    		real("pbratio", 129);
-    		number("chroma-qp-offset", 98);
-    		number("aq-mode", 130);
-    		real("aq-strength", 131);
-    		flag("mbtree", 132);
-    		real("qcomp", 138);
-    		real("cplxblur", 140);
-    		real("qblur", 139);
+    		number("slices", 150); number("slice-max-size", 148); number("slice-max-mbs", 149);
+    		flag("interlaced", 35); flag("constrained-intra", 36); number("rc-lookahead", 133);
+    		number("vbv-maxrate", 125); number("vbv-bufsize", 126); real("vbv-init", 127);
+    		number("qpmin", 119); number("qpmax", 120); number("qpstep", 121); real("ratetol", 124);
+    		real("ipratio", 128); real("pbratio", 129); number("chroma-qp-offset", 98);
+    		number("aq-mode", 130); real("aq-strength", 131); flag("mbtree", 132); real("qcomp", 138);
+    		real("cplxblur", 140); real("qblur", 139);
     		if(f[93] != d[93]){
     			string partitions = (((f[93] & 1) != 0) ? ",i4x4" : "") + (((f[93] & 2) != 0) ? ",i8x8" : "")
     				+ (((f[93] & 0x10) != 0) ? ",p8x8" : "") + (((f[93] & 0x20) != 0) ? ",p4x4" : "") + (((f[93] & 0x100) != 0) ? ",b8x8" : "");
     			args += " --partitions " + ((partitions.Length > 0) ? partitions.Substring(1) : "none");
     		}
-    		flag("8x8dct", 94);
-    		text("direct", 97, IDC_CM_I_DIRECT_MV_PRED);
-    		flag("weightb", 96);
-    		number("weightp", 95);
-    		text("me", 99, IDC_CM_I_ME_METHOD);
-    		number("merange", 100);
-    		number("mvrange", 101);
-    		number("mvrange-thread", 102);
-    		number("subme", 103);
-    		flag("psy", 112);
+    		flag("8x8dct", 94); text("direct", 97, IDC_CM_I_DIRECT_MV_PRED); flag("weightb", 96);
+    		number("weightp", 95); text("me", 99, IDC_CM_I_ME_METHOD); number("merange", 100);
+    		number("mvrange", 101); number("mvrange-thread", 102); number("subme", 103); flag("psy", 112);
     		if(f[112] != 0 && (ff[110] != fd[110] || ff[111] != fd[111])) args += " --psy-rd " + ff[110] + ":" + ff[111];
-    		flag("mixed-refs", 105);
-    		flag("chroma-me", 104);
-    		number("trellis", 106);
-    		flag("fast-pskip", 107);
-    		flag("dct-decimate", 108);
-    		number("nr", 109);
-    		number("deadzone-inter", 113);
+    		flag("mixed-refs", 105); flag("chroma-me", 104); number("trellis", 106); flag("fast-pskip", 107);
+    		flag("dct-decimate", 108); number("nr", 109); number("deadzone-inter", 113);
     		number("deadzone-intra", 114);
     		if(f[37] == 2) args += " --cqmfile \"" + IDC_TX_CHAR_PSZ_CQM_FILE.Text + "\"";
     		else text("cqm", 37, IDC_CM_I_CQM_PRESET);
-    		text("overscan", 13, IDC_CM_I_OVERSCAN);
-    		text("videoformat", 14, IDC_CM_I_VIDFORMAT);
+    		text("overscan", 13, IDC_CM_I_OVERSCAN); text("videoformat", 14, IDC_CM_I_VIDFORMAT);
     		if(f[15] != d[15]) args += " --fullrange " + ((f[15] != 0) ? "on" : "off");
-    		text("colorprim", 16, IDC_CM_I_COLORPRIM);
-    		text("transfer", 17, IDC_CM_I_TRANSFER);
-    		text("colormatrix", 18, IDC_CM_I_COLMATRIX);
-    		number("chromaloc", 19);
+    		text("colorprim", 16, IDC_CM_I_COLORPRIM); text("transfer", 17, IDC_CM_I_TRANSFER);
+    		text("colormatrix", 18, IDC_CM_I_COLMATRIX); number("chromaloc", 19);
     		if(f[12] != d[12] || f[11] != d[11]) args += " --sar " + f[12] + ":" + f[11];
-    		number("threads", 2);
-    		flag("sliced-threads", 3);
-    		number("sync-lookahead", 5);
+    		number("threads", 2); flag("sliced-threads", 3); number("sync-lookahead", 5);
     		if(f[4] != d[4]) args += (f[4] != 0) ? " --deterministic" : " --non-deterministic";
     		if(f[91] != 0) args += " --dump-yuv \"" + IDC_TX_CHAR_PSZ_DUMP_YUV.Text + "\"";
-    		number("sps-id", 147);
-    		flag("aud", 144);
+    		number("sps-id", 147); flag("aud", 144);
     		if(f[89] != d[89]) args += (f[89] == -1) ? " --quiet" : ((f[89] == 3) ? " --verbose" : " --log " + f[89]);
     		if(f[951] == 0) args += " --no-progress";
-    		flag("psnr", 115);
-    		flag("ssim", 116);
+    		flag("psnr", 115); flag("ssim", 116);
 
     		// The pass, stats and output options of the encode mode. Auto-MultiPass shows
     		// --output nul only for the last pass, as the 1st/Nth pass tool tips say.
@@ -657,8 +617,7 @@ namespace x264guimod {
     		this.Name = "DlgForm";
     		this.ShowIcon = false;
     		this.Text = " ";
-    		// The title brings a caption. Mono keeps the outer size then, so the client size is
-    		// set again for the bar to show.
+    		// Mono keeps the outer size when the title brings a caption; the bar needs this height.
     		this.ClientSize = new System.Drawing.Size(446, 20);
     		this.ResumeLayout(false);
     	}
