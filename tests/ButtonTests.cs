@@ -18,6 +18,7 @@ public unsafe class ButtonTests {
             Assert.Equal(1, Ui.Value(form, "IDC_NM_I_DEBLOCKING_FILTER_ALPHAC0"));
             Assert.Equal(1, Ui.Value(form, "IDC_NM_I_DEBLOCKING_FILTER_BETA"));
             Assert.Equal("--preset slow --tune animation", Ui.Preview(form));
+            Assert.True(Ui.Checked(form, "IDC_CK_ETC_B_TURBO"));
 
             Ui.Get<TextBox>(form, "IDC_TX_ETC_CHAR_CMD").Text = "--bframes 2 --me esa --qp 18 --help";
             Ui.Click(form, "IDC_BT_ETC_CHAR_CMD_TO_FORM");

@@ -65,13 +65,17 @@ public unsafe class PreviewTests {
             ToolStripButton cli = Ui.Get<ToolStripButton>(form, "IDC_CK_ETC_B_CMD_ONLY4CLIMODE");
             TabControl tabs = Ui.Get<TabControl>(form, "IDC_TAB");
             Ui.Set(form, "IDC_NM_I_BFRAME", 5);
+            TextBox command = Ui.Get<TextBox>(form, "IDC_TX_ETC_CHAR_CMD");
+            tabs.SelectedIndex = 2;
+            Assert.True(command.Focus());
             cli.PerformClick();
             Assert.Equal(1, tabs.TabCount);
-            Ui.Get<TextBox>(form, "IDC_TX_ETC_CHAR_CMD").Text = "--crf 20 --me umh";
+            command.Text = "--crf 20 --me umh";
             Assert.Equal("--crf 20 --me umh", Ui.Preview(form));
             Ui.Check(form, "IDC_CK_ETC2CliOptT_B_PROGRESS4CLIMODE", false);
             Ui.Check(form, "IDC_CK_ETC_B_NUL4CLIMODE", true);
             Assert.Equal("--crf 20 --me umh --no-progress --output nul", Ui.Preview(form));
+            command.Focus();
             cli.PerformClick();
             Assert.Equal(3, tabs.TabCount);
             Assert.Equal("--bframes 5", Ui.Preview(form));

@@ -67,7 +67,7 @@ namespace x264guimod
         /// </summary>
         private unsafe void applyOption(string option, int reset)
         {
-            x264guimod.CFGDLG_DATA prm = new x264guimod.CFGDLG_DATA();
+            x264guimod.CFGDLG_DATA prm = *Module1.eq;
             this.setFormToParam(&prm);
             Module1.getParsedParam(Module1.StringToSJIS(option), &prm, reset);
             this.showParam(&prm);
@@ -103,7 +103,7 @@ namespace x264guimod
             dialog.Filter = "すべてのファイル(*.*)|*.*";
             if (dialog.ShowDialog(this) == DialogResult.OK)
             {
-                x264guimod.CFGDLG_DATA prm = new x264guimod.CFGDLG_DATA();
+                x264guimod.CFGDLG_DATA prm = *Module1.eq;
                 this.setFormToParam(&prm);
                 _iobuf* fp = Module1.fopen(Module1.StringToSJIS(dialog.FileName), Module1.StringToSJIS("wb"));
                 if (fp != null)
