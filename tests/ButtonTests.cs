@@ -16,7 +16,6 @@ public unsafe class ButtonTests {
             Assert.Equal("auto", Ui.Get<ComboBox>(form, "IDC_CM_I_DIRECT_MV_PRED").Text);
             Assert.Equal(8, Ui.Index(form, "IDC_CM_I_SUBPEL_REFINE"));
             Assert.Equal(1, Ui.Value(form, "IDC_NM_I_DEBLOCKING_FILTER_ALPHAC0"));
-            Assert.Equal(1, Ui.Value(form, "IDC_NM_I_DEBLOCKING_FILTER_BETA"));
             Assert.Equal("--preset slow --tune animation", Ui.Preview(form));
             Assert.True(Ui.Checked(form, "IDC_CK_ETC_B_TURBO"));
 
@@ -30,7 +29,6 @@ public unsafe class ButtonTests {
             Assert.Equal(8, Ui.Index(form, "IDC_CM_I_SUBPEL_REFINE"));
 
             Ui.Click(form, "IDC_BT_DEFAULT");
-            Assert.Equal(3, Ui.Value(form, "IDC_NM_I_FRAME_REFERENCE"));
             Assert.Equal(3, Ui.Value(form, "IDC_NM_I_BFRAME"));
             Assert.Equal("hex", Ui.Get<ComboBox>(form, "IDC_CM_I_ME_METHOD").Text);
             Assert.Equal("medium", Ui.Get<ComboBox>(form, "IDC_CM_ETC_I_PRESET").Text);

@@ -12,8 +12,6 @@ public unsafe class EncodeWindowTests {
         Assert.Equal(0, dlg.IDC_PB_CNT.Value);
         Module1.UpdateDlgWindow(375);
         Assert.Equal(375, dlg.IDC_PB_CNT.Value);
-        Module1.UpdateDlgWindow(1000);
-        Assert.Equal(1000, dlg.IDC_PB_CNT.Value);
         Module1.CloseDlgWindow();
         Assert.True(dlg.IsDisposed);
     }

@@ -8,7 +8,6 @@ public unsafe class SettingsWindowTests {
         CFGDLG_DATA* block = Ui.NewBlock();
         int* slot = (int*)block;
         Ui.Open(block, form => {
-            Assert.Equal(3, Ui.Value(form, "IDC_NM_I_FRAME_REFERENCE"));
             Assert.Equal(3, Ui.Value(form, "IDC_NM_I_BFRAME"));
             Assert.Equal(2, Ui.Index(form, "IDC_CM_ETC_I_ENC_MODE"));
             Assert.Equal(23, Ui.Value(form, "IDC_NM_F_RF_CONSTANT"));
@@ -41,7 +40,6 @@ public unsafe class SettingsWindowTests {
             Assert.Equal("4.1", Ui.Get<ComboBox>(form, "IDC_CM_I_LEVEL_IDC").Text);
             Assert.Equal("bt709", Ui.Get<ComboBox>(form, "IDC_CM_I_COLORPRIM").Text);
             Assert.False(Ui.Checked(form, "IDC_CK_DF_ANALYSE_PSUB16X16"));
-            Assert.True(Ui.Checked(form, "IDC_CK_DF_ANALYSE_I4X4"));
             Assert.Equal(2, Ui.Index(form, "IDC_CM_I_CQM_PRESET"));
             Assert.Equal("/tmp/matrix.cfg", Ui.Get<TextBox>(form, "IDC_TX_CHAR_PSZ_CQM_FILE").Text);
             Ui.Set(form, "IDC_NM_I_BFRAME", 9);

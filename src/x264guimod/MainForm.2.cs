@@ -39,8 +39,7 @@ namespace x264guimod
         {
             this.IDC_TAB.SuspendLayout();
             // All tabs are removed and re-added so their order stays fixed; command-line-only mode
-            // shows only tabPage3. The focus leaves the pages first, as Mono fails to move it
-            // out of a page that is removed.
+            // shows only tabPage3. Mono can't take the focus out of a removed page.
             this.IDC_TAB.Focus();
             this.IDC_TAB.Controls.Clear();
             if (!this.IDC_CK_ETC_B_CMD_ONLY4CLIMODE.Checked)
