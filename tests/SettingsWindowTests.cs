@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Windows.Forms;
 using x264guimod;
 using Xunit;
@@ -7,7 +8,11 @@ public unsafe class SettingsWindowTests {
     public void OkStoresTheSettingsAndTheNextOpenShowsThemCancelKeepsTheBlock() {
         CFGDLG_DATA* block = Ui.NewBlock();
         int* slot = (int*)block;
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         Ui.Open(block, form => {
+            Ui.Check(form, "IDC_CK_NODELAY", false);
+            Ui.Check(form, "IDC_CK_UPSCALE", true);
             Assert.Equal(3, Ui.Value(form, "IDC_NM_I_BFRAME"));
             Assert.Equal(2, Ui.Index(form, "IDC_CM_ETC_I_ENC_MODE"));
             Assert.Equal(23, Ui.Value(form, "IDC_NM_F_RF_CONSTANT"));
@@ -27,6 +32,8 @@ public unsafe class SettingsWindowTests {
         Assert.Equal(0, slot[117]);
         Assert.Equal(20, slot[118]);
         Assert.Equal(41, slot[9]);
+        Assert.Equal(1, slot[168]);
+        Assert.Equal(0, slot[169]);
         Assert.Equal(1, slot[16]);
         Assert.Equal(0x103, slot[93]);
         Assert.Equal(2, slot[37]);
@@ -38,6 +45,7 @@ public unsafe class SettingsWindowTests {
             Assert.Equal(1, Ui.Index(form, "IDC_CM_ETC_I_ENC_MODE"));
             Assert.Equal(20, Ui.Value(form, "IDC_NM_I_QP_CONSTANT"));
             Assert.Equal("4.1", Ui.Get<ComboBox>(form, "IDC_CM_I_LEVEL_IDC").Text);
+            Assert.True(Ui.Checked(form, "IDC_CK_UPSCALE"));
             Assert.Equal("bt709", Ui.Get<ComboBox>(form, "IDC_CM_I_COLORPRIM").Text);
             Assert.False(Ui.Checked(form, "IDC_CK_DF_ANALYSE_PSUB16X16"));
             Assert.Equal(2, Ui.Index(form, "IDC_CM_I_CQM_PRESET"));
@@ -46,6 +54,7 @@ public unsafe class SettingsWindowTests {
             Ui.Click(form, "IDC_BT_CANCEL");
         });
         Assert.Equal(stored, Ui.Bytes(block));
+        CultureInfo.CurrentCulture = culture;
     }
 
     [Fact]

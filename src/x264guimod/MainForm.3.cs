@@ -62,7 +62,7 @@ namespace x264guimod
             // offset 720.
             Module1.strcpy_s((sbyte*) (((byte*) prm) + 720), 2048u, Module1.StringToSJIS(this.IDC_TX_ETC_CHAR_CMD.Text));
             *(((int*) prm) + 957) = this.IDC_CM_ETC_I_PROFILE.SelectedIndex + 2;
-            // Index 0 stores -1. Any other entry's text is parsed with the current culture and
+            // Index 0 stores -1. Any other entry's text is parsed with the invariant culture and
             // scaled by ten, so "4.1" becomes 41.
             if (this.IDC_CM_I_LEVEL_IDC.SelectedIndex == 0)
             {
@@ -70,7 +70,7 @@ namespace x264guimod
             }
             else
             {
-                *(((int*) prm) + 9) = (int) (double.Parse(this.IDC_CM_I_LEVEL_IDC.Text) * 10.0);
+                *(((int*) prm) + 9) = (int) (double.Parse(this.IDC_CM_I_LEVEL_IDC.Text, System.Globalization.CultureInfo.InvariantCulture) * 10.0);
             }
             *(((int*) prm) + 954) = this.IDC_CM_ETC_I_PRESET.SelectedIndex;
             *(((int*) prm) + 955) = this.IDC_CM_ETC_I_TUNE.SelectedIndex;

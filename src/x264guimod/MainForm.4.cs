@@ -308,10 +308,10 @@ namespace x264guimod {
 				IDC_CK_B_SSIM.Checked = false;
 				IDC_CK_B_SSIM.Enabled = false;
 			}
-			// Upscale is forced on and locked whenever either option is checked, and is cleared
-			// otherwise.
+			// Upscale is forced on and locked whenever either option is checked, is cleared when
+			// the user lifts that lock, and is otherwise left to the user.
 			if (!IDC_CK_NODELAY.Checked && !IDC_CK_ASF.Checked) {
-				IDC_CK_UPSCALE.Checked = false;
+				if (sender == IDC_CK_NODELAY || sender == IDC_CK_ASF) IDC_CK_UPSCALE.Checked = false;
 				IDC_CK_UPSCALE.Enabled = true;
 			} else {
 				IDC_CK_UPSCALE.Checked = true;

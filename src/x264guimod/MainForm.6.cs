@@ -303,7 +303,7 @@ namespace x264guimod
             this.IDC_CK_ETC_B_NUL_NTHPASS.Checked = (*(((int*) prm) + 949) & 4) == 0;
             this.IDC_CK_ETC_B_NUL_LASTPASS.Checked = (*(((int*) prm) + 949) & 2) != 0;
             // Level -1 is not found among the items and selects auto, as any unknown level does.
-            this.IDC_CM_I_LEVEL_IDC.SelectedIndex = Math.Max(0, this.IDC_CM_I_LEVEL_IDC.Items.IndexOf((*(((int*) prm) + 9) / 10.0).ToString("0.0")));
+            this.IDC_CM_I_LEVEL_IDC.SelectedIndex = Math.Max(0, this.IDC_CM_I_LEVEL_IDC.Items.IndexOf((*(((int*) prm) + 9) / 10.0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture)));
             this.IDC_TX_ETC_CHAR_STATS.Text = new string((sbyte*) (((byte*) prm) + 2768));
             setValue(this.IDC_NM_I_KEYINT_MAX, *(((int*) prm) + 23));
             setValue(this.IDC_NM_I_KEYINT_MIN, *(((int*) prm) + 24));
