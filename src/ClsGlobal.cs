@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using Microsoft.VisualC;
-
 using x264guimod;
 
 public class ClsGlobal {

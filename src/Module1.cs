@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
 
 namespace x264guimod;
 

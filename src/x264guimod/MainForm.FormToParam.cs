@@ -1,12 +1,7 @@
 namespace x264guimod
 {
     using System;
-    using System.Drawing.Text;
-    using System.Runtime.CompilerServices;
-    using System.Security.Policy;
     using System.Windows.Forms;
-    using System.Windows.Forms.VisualStyles;
-    using System.Xml.Schema;
 
     public partial class MainForm : Form
     {

@@ -1,10 +1,8 @@
 namespace x264guimod
 {
     using System.Windows.Forms;
-    using System.Runtime.CompilerServices;
     using System;
     using System.ComponentModel;
-    using System.Xml.XPath;
 
     public partial class MainForm : Form
     {

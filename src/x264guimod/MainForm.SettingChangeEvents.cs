@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Security.AccessControl;
-using System.Media;
 
 namespace x264guimod {
 	public partial class MainForm : Form {

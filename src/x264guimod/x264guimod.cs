@@ -1,7 +1,4 @@
 using System;
-using System.Text;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace x264guimod {
