@@ -20,31 +20,28 @@ internal class Module1 {
     /// not delete or Marshal.FreeHGlobal. The size is the Shift-JIS byte count plus one for the
     /// terminator, so "abc" gets 3 + 1 = 4 bytes.
     /// </summary>
-    internal static unsafe sbyte* StringToSJIS(string @string) {
-        sbyte* t;
-        int r = Encoding.GetEncoding("Shift-JIS").GetByteCount(@string) + 1;
-        t = (sbyte*)malloc((uint)r);
-        IntPtr q = Marshal.StringToHGlobalAnsi(@string);
-        strcpy_s(t, (uint)r, (sbyte*)q.ToPointer());
+    internal static unsafe sbyte* StringToSJIS(string text) {
+        sbyte* buffer;
+        int size = Encoding.GetEncoding("Shift-JIS").GetByteCount(text) + 1;
+        buffer = (sbyte*)malloc((uint)size);
+        IntPtr ansi = Marshal.StringToHGlobalAnsi(text);
+        strcpy_s(buffer, (uint)size, (sbyte*)ansi.ToPointer());
         // The HGlobal copy is only needed for the strcpy_s call, so it is released here; only the
         // malloc'd buffer leaves the method.
-        Marshal.FreeHGlobal(q);
-        return t;
+        Marshal.FreeHGlobal(ansi);
+        return buffer;
     }
     [STAThread]
     internal static unsafe void dspCnfigWindow(CFGDLG_DATA* param) {
-        x264guimod.MainForm t = new x264guimod.MainForm();
-        t.initParam(param);
-        t.ShowDialog();
-        if (t != null) {
-            t.Dispose();
-        }
+        MainForm form = new MainForm();
+        form.initParam(param);
+        form.ShowDialog();
+        form.Dispose();
     }
     [STAThread]
     internal static unsafe void dspDlgWindow(sbyte* title) {
-        ClsGlobal.Ptr().dlgForm = new x264guimod.DlgForm();
-        string t = new string(title);
-        ClsGlobal.Ptr().dlgForm.setTitle(t.ToString());
+        ClsGlobal.Ptr().dlgForm = new DlgForm();
+        ClsGlobal.Ptr().dlgForm.setTitle(new string(title));
         ClsGlobal.Ptr().dlgForm.updateProgressBar(0);
         ClsGlobal.Ptr().dlgForm.Show();
     }
@@ -55,10 +52,7 @@ internal class Module1 {
     [STAThread]
     internal static void CloseDlgWindow() {
         ClsGlobal.Ptr().dlgForm.Close();
-        System.IDisposable t = ClsGlobal.Ptr().dlgForm;
-        if (t != null) {
-            t.Dispose();
-        }
+        ClsGlobal.Ptr().dlgForm.Dispose();
     }
     /// <summary>
     /// Assumes dest holds at least 1024 bytes, because strcpy_s is told that size and trusts it.
@@ -85,27 +79,27 @@ internal class Module1 {
         int argc = ParseCommand(cmd, argv);
         cli_opt_t opt;
         int r = Parse(argc, argv, &prm->param, &opt);
-        *(((int*) prm) + 951) = opt.b_progress;
+        prm->b_cmd_fcheck_with_clitest = opt.b_progress;
         return r;
     }
     /// <summary>
-    /// Splits p0 in place at spaces into p1, a "quoted part" staying one argument, after a
-    /// program name in p1[0]. Returns the argument count.
+    /// Splits cmd in place at spaces into argv, a "quoted part" staying one argument, after a
+    /// program name in argv[0]. Returns the argument count.
     /// </summary>
-    internal static unsafe int ParseCommand(sbyte* p0, sbyte** p1) {
+    internal static unsafe int ParseCommand(sbyte* cmd, sbyte** argv) {
         int argc = 0;
-        p1[argc++] = programName;
+        argv[argc++] = programName;
         while (true) {
-            while (*p0 == ' ') p0++;
-            if (*p0 == 0) return argc;
-            sbyte* w = p0;
-            p1[argc++] = w;
+            while (*cmd == ' ') cmd++;
+            if (*cmd == 0) return argc;
+            sbyte* w = cmd;
+            argv[argc++] = w;
             bool quoted = false;
-            for (; *p0 != 0 && (quoted || *p0 != ' '); p0++) {
-                if (*p0 == '"') quoted = !quoted;
-                else *w++ = *p0;
+            for (; *cmd != 0 && (quoted || *cmd != ' '); cmd++) {
+                if (*cmd == '"') quoted = !quoted;
+                else *w++ = *cmd;
             }
-            if (*p0 != 0) p0++;
+            if (*cmd != 0) cmd++;
             *w = 0;
         }
     }
@@ -122,17 +116,17 @@ internal class Module1 {
     [DllImport("msvcr110", EntryPoint = "??2@YAPAXI@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void* @new(uint p0);
+    public static extern unsafe void* @new(uint size);
 
     [DllImport("msvcr110", EntryPoint = "??3@YAXPAX@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void delete(void* p0);
+    public static extern unsafe void delete(void* ptr);
 
     [DllImport("x264", EntryPoint = "x264_param_default", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void x264_param_default(x264_param_t* p0);
+    public static extern unsafe void x264_param_default(x264_param_t* param);
 
     [DllImport("kernel32", EntryPoint = "GetModuleHandleA", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -164,39 +158,39 @@ internal class Module1 {
     public static extern unsafe uint GetPrivateProfileStringA(sbyte* lpApplicationName, sbyte* lpKeyName, sbyte* lpDefault, sbyte* lpReturnedString, uint nSize, sbyte* lpFileName);
 
     /// <summary>
-    /// Parses argc_ and _argv as encoder command-line arguments into param and opt.
+    /// Parses argc and argv as encoder command-line arguments into param and opt.
     /// </summary>
     [DllImport("x264", EntryPoint = "Parse", CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int Parse(
-        int argc_,
-        sbyte** _argv,
+        int argc,
+        sbyte** argv,
         x264_param_t* param,
         cli_opt_t* opt);
 
     [DllImport("msvcr110", EntryPoint = "fclose", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe int fclose(_iobuf* p0);
+    public static extern unsafe int fclose(_iobuf* stream);
 
     /// <summary>
-    /// p1 is the size of the destination buffer, including room for the terminator.
+    /// destSize is the size of the dest buffer, including room for the terminator.
     /// </summary>
     [DllImport("msvcr110", EntryPoint = "strcpy_s", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe int strcpy_s(sbyte* p0, uint p1, sbyte* p2);
+    public static extern unsafe int strcpy_s(sbyte* dest, uint destSize, sbyte* source);
 
     [DllImport("msvcr110", EntryPoint = "fread", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe uint fread(void* p0, uint p1, uint p2, _iobuf* p3);
+    public static extern unsafe uint fread(void* ptr, uint size, uint count, _iobuf* stream);
 
     [DllImport("msvcr110", EntryPoint = "fopen", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe _iobuf* fopen(sbyte* p0, sbyte* p1);
+    public static extern unsafe _iobuf* fopen(sbyte* filename, sbyte* mode);
 
     [DllImport("user32", EntryPoint = "MessageBoxA", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -204,35 +198,35 @@ internal class Module1 {
     public static extern unsafe int MessageBoxA(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType);
 
     /// <summary>
-    /// p1 is the size of the p0 buffer. p3 is a va_list of the arguments for format p2.
+    /// bufferSize is the size of buffer. args is a va_list of the arguments for format.
     /// </summary>
     [DllImport("msvcr110", EntryPoint = "vsprintf_s", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe int vsprintf_s(sbyte* p0, uint p1, sbyte* p2, sbyte* p3);
+    public static extern unsafe int vsprintf_s(sbyte* buffer, uint bufferSize, sbyte* format, sbyte* args);
 
     [DllImport("msvcr110", EntryPoint = "atoi", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe int atoi(sbyte* p0);
+    public static extern unsafe int atoi(sbyte* str);
 
     /// <summary>
-    /// p2 is the radix, for example 10 for decimal. p1 must have room for the digits, the sign and
+    /// radix is, for example, 10 for decimal. buffer must have room for the digits, the sign and
     /// the terminator.
     /// </summary>
     [DllImport("msvcr110", EntryPoint = "itoa", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe sbyte* itoa(int p0, sbyte* p1, int p2);
+    public static extern unsafe sbyte* itoa(int value, sbyte* buffer, int radix);
 
     [DllImport("msvcr110", EntryPoint = "malloc", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void* malloc(uint p0);
+    public static extern unsafe void* malloc(uint size);
 
     [DllImport("msvcr110", EntryPoint = "free", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void free(void* p0);
+    public static extern unsafe void free(void* ptr);
     //-------------------- </implementation> -------------------- 
 }
