@@ -11,17 +11,17 @@ namespace x264guimod
         /// index n is byte offset 4*n, and float slots share that numbering. Later writes overwrite
         /// earlier ones, so the order of steps matters.
         /// </summary>
-        private unsafe void setFormToParam(x264guimod.CFGDLG_DATA* prm)
+        private unsafe void setFormToParam(CFGDLG_DATA* prm)
         {
             // Parses the preset option string into the block first, so every form value written
             // below overrides what the parse put in the same slot.
-            x264guimod.Module1.getParsedParam(Module1.StringToSJIS(this.getInternalPresetOption()), prm, 1);
-            *(((int*) prm) + 950) = this.IDC_CK_ETC_B_CMD_ONLY4CLIMODE.Checked ? 1 : 0;
+            Module1.getParsedParam(Module1.StringToSJIS(this.getInternalPresetOption()), prm, 1);
+            prm->b_cmd_only4climode = this.IDC_CK_ETC_B_CMD_ONLY4CLIMODE.Checked ? 1 : 0;
             // Slot 949 is a bit field. Outside CLI-only mode it depends on the encode mode, and
             // the switch covers only indexes 0 to 5. Any other index leaves the slot unchanged.
             if (!this.IDC_CK_ETC_B_CMD_ONLY4CLIMODE.Checked)
             {
-                *(((int*) prm) + 951) = this.IDC_CK_ETC2CliOptT_B_PROGRESS.Checked ? 1 : 0;
+                prm->b_cmd_fcheck_with_clitest = this.IDC_CK_ETC2CliOptT_B_PROGRESS.Checked ? 1 : 0;
                 switch (this.IDC_CM_ETC_I_ENC_MODE.SelectedIndex)
                 {
                     // The mask 14 (binary 1110) keeps bits 1 to 3 and replaces only bit 0 with the
@@ -49,14 +49,14 @@ namespace x264guimod
             }
             else
             {
-                *(((int*) prm) + 951) = this.IDC_CK_ETC2CliOptT_B_PROGRESS4CLIMODE.Checked ? 1 : 0;
+                prm->b_cmd_fcheck_with_clitest = this.IDC_CK_ETC2CliOptT_B_PROGRESS4CLIMODE.Checked ? 1 : 0;
                 *(((int*) prm) + 949) &= 14;
                 *(((int*) prm) + 949) |= this.IDC_CK_ETC_B_NUL4CLIMODE.Checked ? 1 : 0;
             }
             // Writes the command text, converted to Shift-JIS, into the 2048-byte buffer at byte
             // offset 720.
-            Module1.strcpy_s((sbyte*) (((byte*) prm) + 720), 2048u, Module1.StringToSJIS(this.IDC_TX_ETC_CHAR_CMD.Text));
-            *(((int*) prm) + 957) = this.IDC_CM_ETC_I_PROFILE.SelectedIndex + 2;
+            Module1.strcpy_s(prm->char_cmd, 2048u, Module1.StringToSJIS(this.IDC_TX_ETC_CHAR_CMD.Text));
+            prm->ci_x264cable4profile = this.IDC_CM_ETC_I_PROFILE.SelectedIndex + 2;
             // Index 0 stores -1. Any other entry's text is parsed with the invariant culture and
             // scaled by ten, so "4.1" becomes 41.
             if (this.IDC_CM_I_LEVEL_IDC.SelectedIndex == 0)
@@ -67,8 +67,8 @@ namespace x264guimod
             {
                 *(((int*) prm) + 9) = (int) (double.Parse(this.IDC_CM_I_LEVEL_IDC.Text, System.Globalization.CultureInfo.InvariantCulture) * 10.0);
             }
-            *(((int*) prm) + 954) = this.IDC_CM_ETC_I_PRESET.SelectedIndex;
-            *(((int*) prm) + 955) = this.IDC_CM_ETC_I_TUNE.SelectedIndex;
+            prm->ci_x264cable4preset = this.IDC_CM_ETC_I_PRESET.SelectedIndex;
+            prm->ci_x264cable4tune = this.IDC_CM_ETC_I_TUNE.SelectedIndex;
             // Maps the encode mode to slot 948 and slot 117. Slot 117 is 0 for modes 0 and 1, 1
             // for mode 2 and 2 for modes 3 to 5. Single-pass modes store 0 in slot 952.
             switch (this.IDC_CM_ETC_I_ENC_MODE.SelectedIndex)
@@ -315,20 +315,20 @@ namespace x264guimod
             *(((int*) prm) + 89) = this.IDC_CM_I_LOG_LEVEL.SelectedIndex - 1;
             *(((int*) prm) + 115) = this.IDC_CK_B_PSNR.Checked ? 1 : 0;
             *(((int*) prm) + 116) = this.IDC_CK_B_SSIM.Checked ? 1 : 0;
-            *(((int*) prm) + 164) = this.IDC_CK_ASF.Checked ? 1 : 0;
-            *(((int*) prm) + 168) = !this.IDC_CK_NODELAY.Checked ? 1 : 0;
-            *(((int*) prm) + 169) = !this.IDC_CK_UPSCALE.Checked ? 1 : 0;
-            *(((int*) prm) + 165) = this.IDC_CK_PREFETCH.Checked ? 1 : 0;
+            prm->b_cmd_check_fps = this.IDC_CK_ASF.Checked ? 1 : 0;
+            prm->b_cmd_nodelay = !this.IDC_CK_NODELAY.Checked ? 1 : 0;
+            prm->b_cmd_upscale = !this.IDC_CK_UPSCALE.Checked ? 1 : 0;
+            prm->b_cmd_prefetch = this.IDC_CK_PREFETCH.Checked ? 1 : 0;
             *(((int*) prm) + 166) = 1;
-            *(((int*) prm) + 167) = this.IDC_CK_TIMECODE.Checked ? 1 : 0;
-            *(((int*) prm) + 154) = this.IDC_CM_AUDIO_ENCODER_CHANGE.SelectedIndex;
-            *(((int*) prm) + 153) = this.IDC_CM_AUDIO_ENC_SETTING.SelectedIndex;
-            *(((int*) prm) + 152) = this.IDC_CK_AUDIO_2PASS_ENC.Checked ? 1 : 0;
-            *(((int*) prm) + 155) = this.IDC_RD_AUDIO_WAVE_ENC.Checked ? 1 : 0;
-            *(((int*) prm) + 171) = this.IDC_CK_MUX_MKV.Checked ? 1 : 0;
-            *(((int*) prm) + 170) = this.IDC_CK_MUX_MP4.Checked ? 1 : 0;
-            *(((int*) prm) + 173) = this.IDC_CK_MUX_EX_MKV.Checked ? 1 : 0;
-            *(((int*) prm) + 172) = this.IDC_CK_MUX_EX_MP4.Checked ? 1 : 0;
+            prm->b_cmd_use_timecode = this.IDC_CK_TIMECODE.Checked ? 1 : 0;
+            prm->ci_audenc_change = this.IDC_CM_AUDIO_ENCODER_CHANGE.SelectedIndex;
+            prm->ci_audenc_setting = this.IDC_CM_AUDIO_ENC_SETTING.SelectedIndex;
+            prm->b_cmd_audio_2pass = this.IDC_CK_AUDIO_2PASS_ENC.Checked ? 1 : 0;
+            prm->c_cmd_audio_wav_enc = this.IDC_RD_AUDIO_WAVE_ENC.Checked ? 1 : 0;
+            prm->b_cmd_use_noaudio = this.IDC_CK_MUX_MKV.Checked ? 1 : 0;
+            prm->b_cmd_use_mp4 = this.IDC_CK_MUX_MP4.Checked ? 1 : 0;
+            prm->b_cmd_use_audio_double = this.IDC_CK_MUX_EX_MKV.Checked ? 1 : 0;
+            prm->b_cmd_use_mkv = this.IDC_CK_MUX_EX_MP4.Checked ? 1 : 0;
         }
 
         /// <summary>
@@ -380,8 +380,7 @@ namespace x264guimod
         /// </summary>
         private void IDC_TB_I_BFRAME_BIAS_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = this.IDC_TB_I_BFRAME_BIAS.Value;
-            this.IDC_NM_I_BFRAME_BIAS.Value = num;
+            this.IDC_NM_I_BFRAME_BIAS.Value = this.IDC_TB_I_BFRAME_BIAS.Value;
         }
 
         /// <summary>
@@ -389,8 +388,7 @@ namespace x264guimod
         /// </summary>
         private void IDC_TB_I_DEBLOCKING_FILTER_ALPHAC0_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = this.IDC_TB_I_DEBLOCKING_FILTER_ALPHAC0.Value;
-            this.IDC_NM_I_DEBLOCKING_FILTER_ALPHAC0.Value = num;
+            this.IDC_NM_I_DEBLOCKING_FILTER_ALPHAC0.Value = this.IDC_TB_I_DEBLOCKING_FILTER_ALPHAC0.Value;
         }
 
         /// <summary>
@@ -398,8 +396,7 @@ namespace x264guimod
         /// </summary>
         private void IDC_TB_I_DEBLOCKING_FILTER_BETA_ValueChanged(object sender, EventArgs e)
         {
-            decimal num = this.IDC_TB_I_DEBLOCKING_FILTER_BETA.Value;
-            this.IDC_NM_I_DEBLOCKING_FILTER_BETA.Value = num;
+            this.IDC_NM_I_DEBLOCKING_FILTER_BETA.Value = this.IDC_TB_I_DEBLOCKING_FILTER_BETA.Value;
         }
     }
 }
