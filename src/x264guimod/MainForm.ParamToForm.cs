@@ -33,7 +33,7 @@ namespace x264guimod
             this.Close();
         }
 
-        private unsafe void showParam(x264guimod.CFGDLG_DATA* prm)
+        private unsafe void showParam(CFGDLG_DATA* prm)
         {
             this._updating = true;
             this.setParamToForm(prm);
@@ -67,7 +67,7 @@ namespace x264guimod
         /// </summary>
         private unsafe void applyOption(string option, int reset)
         {
-            x264guimod.CFGDLG_DATA prm = *Module1.eq;
+            CFGDLG_DATA prm = *Module1.eq;
             this.setFormToParam(&prm);
             Module1.getParsedParam(Module1.StringToSJIS(option), &prm, reset);
             this.showParam(&prm);
@@ -103,12 +103,12 @@ namespace x264guimod
             dialog.Filter = "すべてのファイル(*.*)|*.*";
             if (dialog.ShowDialog(this) == DialogResult.OK)
             {
-                x264guimod.CFGDLG_DATA prm = *Module1.eq;
+                CFGDLG_DATA prm = *Module1.eq;
                 this.setFormToParam(&prm);
                 _iobuf* fp = Module1.fopen(Module1.StringToSJIS(dialog.FileName), Module1.StringToSJIS("wb"));
                 if (fp != null)
                 {
-                    Module1.fwrite(&prm, (uint) sizeof(x264guimod.CFGDLG_DATA), 1u, fp);
+                    Module1.fwrite(&prm, (uint) sizeof(CFGDLG_DATA), 1u, fp);
                     Module1.fclose(fp);
                 }
             }
@@ -124,11 +124,11 @@ namespace x264guimod
             dialog.Filter = "すべてのファイル(*.*)|*.*";
             if (dialog.ShowDialog(this) == DialogResult.OK)
             {
-                x264guimod.CFGDLG_DATA prm = new x264guimod.CFGDLG_DATA();
+                CFGDLG_DATA prm = new CFGDLG_DATA();
                 _iobuf* fp = Module1.fopen(Module1.StringToSJIS(dialog.FileName), Module1.StringToSJIS("rb"));
                 if (fp != null)
                 {
-                    uint count = Module1.fread(&prm, (uint) sizeof(x264guimod.CFGDLG_DATA), 1u, fp);
+                    uint count = Module1.fread(&prm, (uint) sizeof(CFGDLG_DATA), 1u, fp);
                     Module1.fclose(fp);
                     if (count == 1)
                     {
@@ -255,7 +255,7 @@ namespace x264guimod
         /// The mirror of setFormToParam: reads the block slot by slot into the form, each value
         /// clamped into its control's range.
         /// </summary>
-        private unsafe void setParamToForm(x264guimod.CFGDLG_DATA* prm)
+        private unsafe void setParamToForm(CFGDLG_DATA* prm)
         {
             // Slot 948 gives the encode mode. Where the rate control in slot 117 disagrees with it
             // (after a parse), the mode follows the rate control: CQP gives LossLess for qp 0 and

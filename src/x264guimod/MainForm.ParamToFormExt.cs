@@ -66,15 +66,12 @@ namespace x264guimod
             this.IDC_CK_ETC2CliOptT_B_PROGRESS4CLIMODE.Checked = prm->b_cmd_fcheck_with_clitest != 0;
             // Reads the buffer up to its first null character, so char_cmd must be
             // null-terminated.
-            this.IDC_TX_ETC_CHAR_CMD.Text = new string(prm->char_cmd).ToString();
+            this.IDC_TX_ETC_CHAR_CMD.Text = new string(prm->char_cmd);
             // Stored profile values start at 2, so 2 selects the first item. The result is clamped
             // to the list, e.g. a stored 9 with 4 items gives index 3.
-            int num5 = ((prm->ci_x264cable4profile - 2) < 0) ? 0 : (((prm->ci_x264cable4profile - 2) > (this.IDC_CM_ETC_I_PROFILE.Items.Count - 1)) ? (this.IDC_CM_ETC_I_PROFILE.Items.Count - 1) : (prm->ci_x264cable4profile - 2));
-            this.IDC_CM_ETC_I_PROFILE.SelectedIndex = num5;
-            int num6 = (prm->ci_x264cable4preset < 0) ? 0 : ((prm->ci_x264cable4preset > (this.IDC_CM_ETC_I_PRESET.Items.Count - 1)) ? (this.IDC_CM_ETC_I_PRESET.Items.Count - 1) : prm->ci_x264cable4preset);
-            this.IDC_CM_ETC_I_PRESET.SelectedIndex = num6;
-            int num7 = (prm->ci_x264cable4tune < 0) ? 0 : ((prm->ci_x264cable4tune > (this.IDC_CM_ETC_I_TUNE.Items.Count - 1)) ? (this.IDC_CM_ETC_I_TUNE.Items.Count - 1) : prm->ci_x264cable4tune);
-            this.IDC_CM_ETC_I_TUNE.SelectedIndex = num7;
+            this.IDC_CM_ETC_I_PROFILE.SelectedIndex = ((prm->ci_x264cable4profile - 2) < 0) ? 0 : (((prm->ci_x264cable4profile - 2) > (this.IDC_CM_ETC_I_PROFILE.Items.Count - 1)) ? (this.IDC_CM_ETC_I_PROFILE.Items.Count - 1) : (prm->ci_x264cable4profile - 2));
+            this.IDC_CM_ETC_I_PRESET.SelectedIndex = (prm->ci_x264cable4preset < 0) ? 0 : ((prm->ci_x264cable4preset > (this.IDC_CM_ETC_I_PRESET.Items.Count - 1)) ? (this.IDC_CM_ETC_I_PRESET.Items.Count - 1) : prm->ci_x264cable4preset);
+            this.IDC_CM_ETC_I_TUNE.SelectedIndex = (prm->ci_x264cable4tune < 0) ? 0 : ((prm->ci_x264cable4tune > (this.IDC_CM_ETC_I_TUNE.Items.Count - 1)) ? (this.IDC_CM_ETC_I_TUNE.Items.Count - 1) : prm->ci_x264cable4tune);
             this.IDC_CK_ASF.Checked = prm->b_cmd_check_fps != 0;
             // Inverted mapping: the box is checked when the stored flag is zero.
             this.IDC_CK_NODELAY.Checked = prm->b_cmd_nodelay == 0;
@@ -85,10 +82,8 @@ namespace x264guimod
             this.IDC_CK_TIMECODE.Checked = prm->b_cmd_use_timecode != 0;
             // The floor here is -1 rather than 0, so an out-of-range low value leaves no audio
             // encoder selected.
-            int num8 = (prm->ci_audenc_change < -1) ? -1 : ((prm->ci_audenc_change > (this.IDC_CM_AUDIO_ENCODER_CHANGE.Items.Count - 1)) ? (this.IDC_CM_AUDIO_ENCODER_CHANGE.Items.Count - 1) : prm->ci_audenc_change);
-            this.IDC_CM_AUDIO_ENCODER_CHANGE.SelectedIndex = num8;
-            int num9 = (prm->ci_audenc_setting < -1) ? -1 : ((prm->ci_audenc_setting > (this.IDC_CM_AUDIO_ENC_SETTING.Items.Count - 1)) ? (this.IDC_CM_AUDIO_ENC_SETTING.Items.Count - 1) : prm->ci_audenc_setting);
-            this.IDC_CM_AUDIO_ENC_SETTING.SelectedIndex = num9;
+            this.IDC_CM_AUDIO_ENCODER_CHANGE.SelectedIndex = (prm->ci_audenc_change < -1) ? -1 : ((prm->ci_audenc_change > (this.IDC_CM_AUDIO_ENCODER_CHANGE.Items.Count - 1)) ? (this.IDC_CM_AUDIO_ENCODER_CHANGE.Items.Count - 1) : prm->ci_audenc_change);
+            this.IDC_CM_AUDIO_ENC_SETTING.SelectedIndex = (prm->ci_audenc_setting < -1) ? -1 : ((prm->ci_audenc_setting > (this.IDC_CM_AUDIO_ENC_SETTING.Items.Count - 1)) ? (this.IDC_CM_AUDIO_ENC_SETTING.Items.Count - 1) : prm->ci_audenc_setting);
             this.IDC_CK_AUDIO_2PASS_ENC.Checked = prm->b_cmd_audio_2pass != 0;
             // Pipe mode is chosen only if its button is enabled and the stored flag is zero;
             // otherwise wave mode is forced.

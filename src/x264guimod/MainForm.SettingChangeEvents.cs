@@ -9,10 +9,9 @@ namespace x264guimod {
 		/// </summary>
 		private void SettingChangeEvents(object sender, EventArgs e) {
 			if (IDC_CM_ETC_I_PRESET.SelectedIndex < 7 || (IDC_CM_ETC_I_TUNE.SelectedIndex != 2 && IDC_CM_ETC_I_TUNE.SelectedIndex != 8)) {
-				// Evaluates to 17, so a reference count of 17 or more drops to 16 unless preset
-				// index is 7 or higher and tune index is 2 or 8.
-				Decimal val = (8 * 2) + 1;
-				if (IDC_NM_I_FRAME_REFERENCE.Value >= val) IDC_NM_I_FRAME_REFERENCE.Value = 16;
+				// A reference count of 17 or more drops to 16 unless preset index is 7 or higher
+				// and tune index is 2 or 8.
+				if (IDC_NM_I_FRAME_REFERENCE.Value >= 17) IDC_NM_I_FRAME_REFERENCE.Value = 16;
 			}
 			if (IDC_CM_I_CQM_PRESET.SelectedIndex <= 1) {
 				IDC_TX_CHAR_PSZ_CQM_FILE.Enabled = false;

@@ -141,29 +141,21 @@ namespace x264guimod {
     					args += " --qp 0";
     					break;
     			case 1:
-    					{
-    					decimal temp = IDC_NM_I_QP_CONSTANT.Value;
-    					args += " --qp " + temp;
+    					args += " --qp " + IDC_NM_I_QP_CONSTANT.Value;
     					break;
-    					}
     			case 2:
     					// CRF is written only when it differs from 23. For example, 23 adds
     					// nothing and 20.5 adds " --crf 20.5".
-    					long def = rf_constant_default;
-    					if(IDC_NM_F_RF_CONSTANT.Value != def){
-    						decimal temp = (IDC_NM_F_RF_CONSTANT.Value);
-    						args += " --crf " + temp;
+    					if(IDC_NM_F_RF_CONSTANT.Value != rf_constant_default){
+    						args += " --crf " + IDC_NM_F_RF_CONSTANT.Value;
     					}
     					break;
     			// Indices 3, 4 and 5 all take the bitrate control's value.
     			case 3:
     			case 4:
     			case 5:
-    					{
-    					decimal temp = IDC_NM_I_BITRATE.Value;
-    					args += " --bitrate " + temp;
+    					args += " --bitrate " + IDC_NM_I_BITRATE.Value;
     					break;
-    					}
     		}
     		return args;
     	}
