@@ -24,7 +24,7 @@ partial class MainForm
 		IDC_CM_AUDIO_ENCODER_CHANGE = new ComboBox();
 		IDC_RD_AUDIO_PIPE_ENC = new RadioButton();
 		IDC_RD_AUDIO_WAVE_ENC = new RadioButton();
-		IDC_BT_MUX_264 = new TabControl();
+		IDC_TAB_MUX = new TabControl();
 		IDC_LB_MUX_MP4 = new Label();
 		IDC_BT_MUX_MP4 = new Button();
 		IDC_TX_MUX_MP4 = new TextBox();
@@ -274,7 +274,7 @@ partial class MainForm
 		tabPage1.Text = "Basic";
 		tabPage2.Controls.AddRange(new Control[] { groupBox9, groupBox20, groupBox6, groupBox8, groupBox15, groupBox19, groupBox18, groupBox14 });
 		tabPage2.Text = "Analysis";
-		tabPage3.Controls.AddRange(new Control[] { groupBox17, groupBox10, groupBox2, IDC_BT_MUX_264 });
+		tabPage3.Controls.AddRange(new Control[] { groupBox17, groupBox10, groupBox2, IDC_TAB_MUX });
 		tabPage3.Text = "Command / Audio / Mux";
 		groupBox1.Controls.AddRange(new Control[] { IDC_CM_ETC_I_ENC_MODE, label1, IDC_NM_I_QP_CONSTANT, label2, IDC_NM_F_RF_CONSTANT, label3, IDC_NM_I_BITRATE, IDC_LB_QUALITY, IDC_TB_QUALITY, IDC_LB_LOCAL_TRACKBAR_BITRATE_MAX, IDC_NM_LOCAL_TRACKBAR_BITRATE_MAX, IDC_CK_ETC_B_NUL });
 		groupBox1.Bounds = new Rectangle(4, 4, 248, 216);
@@ -917,8 +917,8 @@ partial class MainForm
 		IDC_RD_AUDIO_PIPE_ENC.Text = "pipe";
 		IDC_RD_AUDIO_WAVE_ENC.Bounds = new Rectangle(80, 70, 64, 20);
 		IDC_RD_AUDIO_WAVE_ENC.Text = "wave";
-		IDC_BT_MUX_264.Controls.AddRange(new Control[] { IDC_TAB_MP4, IDC_TAB_MKV });
-		IDC_BT_MUX_264.Bounds = new Rectangle(508, 191, 248, 104);
+		IDC_TAB_MUX.Controls.AddRange(new Control[] { IDC_TAB_MP4, IDC_TAB_MKV });
+		IDC_TAB_MUX.Bounds = new Rectangle(508, 191, 248, 104);
 		IDC_TAB_MP4.Controls.AddRange(new Control[] { IDC_LB_MUX_MP4, IDC_TX_MUX_MP4, IDC_BT_MUX_MP4, IDC_CK_MUX_MP4, IDC_CK_MUX_EX_MP4 });
 		IDC_TAB_MP4.Text = "MP4";
 		IDC_LB_MUX_MP4.AutoSize = true;

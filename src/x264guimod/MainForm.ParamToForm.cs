@@ -16,7 +16,7 @@ namespace x264guimod
         private unsafe void MainForm_Load(object sender, EventArgs e)
         {
             this.loadIni();
-            this.setToolTipTest();
+            this.setToolTipText();
             this.setAllChangeEventsForArgs();
             this.showParam(Module1.eq);
         }

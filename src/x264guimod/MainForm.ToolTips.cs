@@ -15,7 +15,7 @@ namespace x264guimod
         /// TooptipTextの設定（１時間くらいかけて手入力したのでそれなりに頑張ってよく書いてます・・）
         /// </summary>
         //------------------------------------------------------------------------------
-        private void setToolTipTest()
+        private void setToolTipText()
         {
             // Every text in this method is display only. Nothing here reads or writes an encoder
             // setting, so editing a text never changes the command line that is run. Where a text

@@ -23,11 +23,7 @@ namespace x264guimod
         private ComboBox IDC_CM_AUDIO_ENCODER_CHANGE;
         private RadioButton IDC_RD_AUDIO_PIPE_ENC;
         private RadioButton IDC_RD_AUDIO_WAVE_ENC;
-        /// <summary>
-        /// This field is a TabControl, so the BT letters in its name do not give its type. Go by
-        /// the declared type when wiring events.
-        /// </summary>
-        private TabControl IDC_BT_MUX_264;
+        private TabControl IDC_TAB_MUX;
         private Label IDC_LB_MUX_MP4;
         private Button IDC_BT_MUX_MP4;
         private TextBox IDC_TX_MUX_MP4;
