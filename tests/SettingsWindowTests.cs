@@ -10,51 +10,54 @@ public unsafe class SettingsWindowTests {
         int* slot = (int*)block;
         CultureInfo culture = CultureInfo.CurrentCulture;
         CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-        Ui.Open(block, form => {
-            Ui.Check(form, "IDC_CK_NODELAY", false);
-            Ui.Check(form, "IDC_CK_UPSCALE", true);
-            Assert.Equal(3, Ui.Value(form, "IDC_NM_I_BFRAME"));
-            Assert.Equal(2, Ui.Index(form, "IDC_CM_ETC_I_ENC_MODE"));
-            Assert.Equal(23, Ui.Value(form, "IDC_NM_F_RF_CONSTANT"));
-            Assert.Equal("medium", Ui.Get<ComboBox>(form, "IDC_CM_ETC_I_PRESET").Text);
-            Ui.Set(form, "IDC_NM_I_BFRAME", 5);
-            Ui.Select(form, "IDC_CM_ETC_I_ENC_MODE", 1);
-            Ui.Set(form, "IDC_NM_I_QP_CONSTANT", 20);
-            Ui.Get<ComboBox>(form, "IDC_CM_I_LEVEL_IDC").Text = "4.1";
-            Ui.Get<ComboBox>(form, "IDC_CM_I_COLORPRIM").Text = "bt709";
-            Ui.Check(form, "IDC_CK_DF_ANALYSE_PSUB16X16", false);
-            Ui.Select(form, "IDC_CM_I_CQM_PRESET", 2);
-            Ui.Get<TextBox>(form, "IDC_TX_CHAR_PSZ_CQM_FILE").Text = "/tmp/matrix.cfg";
-            Ui.Ok(form);
-        });
-        Assert.Equal(5, slot[26]);
-        Assert.Equal(2, slot[948]);
-        Assert.Equal(0, slot[117]);
-        Assert.Equal(20, slot[118]);
-        Assert.Equal(41, slot[9]);
-        Assert.Equal(1, slot[168]);
-        Assert.Equal(0, slot[169]);
-        Assert.Equal(1, slot[16]);
-        Assert.Equal(0x103, slot[93]);
-        Assert.Equal(2, slot[37]);
-        Assert.Equal("/tmp/matrix.cfg", new string((sbyte*)(uint)slot[38]));
+        try {
+            Ui.Open(block, form => {
+                Ui.Check(form, "IDC_CK_NODELAY", false);
+                Ui.Check(form, "IDC_CK_UPSCALE", true);
+                Assert.Equal(3, Ui.Value(form, "IDC_NM_I_BFRAME"));
+                Assert.Equal(2, Ui.Index(form, "IDC_CM_ETC_I_ENC_MODE"));
+                Assert.Equal(23, Ui.Value(form, "IDC_NM_F_RF_CONSTANT"));
+                Assert.Equal("medium", Ui.Get<ComboBox>(form, "IDC_CM_ETC_I_PRESET").Text);
+                Ui.Set(form, "IDC_NM_I_BFRAME", 5);
+                Ui.Select(form, "IDC_CM_ETC_I_ENC_MODE", 1);
+                Ui.Set(form, "IDC_NM_I_QP_CONSTANT", 20);
+                Ui.Get<ComboBox>(form, "IDC_CM_I_LEVEL_IDC").Text = "4.1";
+                Ui.Get<ComboBox>(form, "IDC_CM_I_COLORPRIM").Text = "bt709";
+                Ui.Check(form, "IDC_CK_DF_ANALYSE_PSUB16X16", false);
+                Ui.Select(form, "IDC_CM_I_CQM_PRESET", 2);
+                Ui.Get<TextBox>(form, "IDC_TX_CHAR_PSZ_CQM_FILE").Text = "/tmp/matrix.cfg";
+                Ui.Ok(form);
+            });
+            Assert.Equal(5, slot[26]);
+            Assert.Equal(2, slot[948]);
+            Assert.Equal(0, slot[117]);
+            Assert.Equal(20, slot[118]);
+            Assert.Equal(41, slot[9]);
+            Assert.Equal(1, slot[168]);
+            Assert.Equal(0, slot[169]);
+            Assert.Equal(1, slot[16]);
+            Assert.Equal(0x103, slot[93]);
+            Assert.Equal(2, slot[37]);
+            Assert.Equal("/tmp/matrix.cfg", new string((sbyte*)(uint)slot[38]));
 
-        byte[] stored = Ui.Bytes(block);
-        Ui.Open(block, form => {
-            Assert.Equal(5, Ui.Value(form, "IDC_NM_I_BFRAME"));
-            Assert.Equal(1, Ui.Index(form, "IDC_CM_ETC_I_ENC_MODE"));
-            Assert.Equal(20, Ui.Value(form, "IDC_NM_I_QP_CONSTANT"));
-            Assert.Equal("4.1", Ui.Get<ComboBox>(form, "IDC_CM_I_LEVEL_IDC").Text);
-            Assert.True(Ui.Checked(form, "IDC_CK_UPSCALE"));
-            Assert.Equal("bt709", Ui.Get<ComboBox>(form, "IDC_CM_I_COLORPRIM").Text);
-            Assert.False(Ui.Checked(form, "IDC_CK_DF_ANALYSE_PSUB16X16"));
-            Assert.Equal(2, Ui.Index(form, "IDC_CM_I_CQM_PRESET"));
-            Assert.Equal("/tmp/matrix.cfg", Ui.Get<TextBox>(form, "IDC_TX_CHAR_PSZ_CQM_FILE").Text);
-            Ui.Set(form, "IDC_NM_I_BFRAME", 9);
-            Ui.Click(form, "IDC_BT_CANCEL");
-        });
-        Assert.Equal(stored, Ui.Bytes(block));
-        CultureInfo.CurrentCulture = culture;
+            byte[] stored = Ui.Bytes(block);
+            Ui.Open(block, form => {
+                Assert.Equal(5, Ui.Value(form, "IDC_NM_I_BFRAME"));
+                Assert.Equal(1, Ui.Index(form, "IDC_CM_ETC_I_ENC_MODE"));
+                Assert.Equal(20, Ui.Value(form, "IDC_NM_I_QP_CONSTANT"));
+                Assert.Equal("4.1", Ui.Get<ComboBox>(form, "IDC_CM_I_LEVEL_IDC").Text);
+                Assert.True(Ui.Checked(form, "IDC_CK_UPSCALE"));
+                Assert.Equal("bt709", Ui.Get<ComboBox>(form, "IDC_CM_I_COLORPRIM").Text);
+                Assert.False(Ui.Checked(form, "IDC_CK_DF_ANALYSE_PSUB16X16"));
+                Assert.Equal(2, Ui.Index(form, "IDC_CM_I_CQM_PRESET"));
+                Assert.Equal("/tmp/matrix.cfg", Ui.Get<TextBox>(form, "IDC_TX_CHAR_PSZ_CQM_FILE").Text);
+                Ui.Set(form, "IDC_NM_I_BFRAME", 9);
+                Ui.Click(form, "IDC_BT_CANCEL");
+            });
+            Assert.Equal(stored, Ui.Bytes(block));
+        } finally {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]
